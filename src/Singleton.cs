@@ -1,0 +1,23 @@
+namespace SolbeTro
+{
+	public class Singleton<T> where T : class, new()
+	{
+		/// <summary>
+		/// The one T, created on first use.
+		/// </summary>
+		public static T Instance
+		{
+			get
+			{
+				bool flag = Singleton<T>.instance == null;
+				if (flag)
+				{
+					Singleton<T>.instance = new T();
+				}
+				return Singleton<T>.instance;
+			}
+		}
+
+		private static T instance;
+	}
+}
