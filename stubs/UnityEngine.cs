@@ -1,5 +1,5 @@
 // Stand-in for the Unity engine, which cannot run here: only the members that this project and its
-// example call. A GameObject holds its components and whether it is active; nothing is drawn.
+// example call. A GameObject knows only whether it is active; nothing is drawn.
 namespace UnityEngine
 {
 	public class GameObject
