@@ -1,4 +1,3 @@
-using System;
 using UnityEngine;
 
 namespace SolbeTro
@@ -7,30 +6,20 @@ namespace SolbeTro
 	{
 		public GiftBagProp.GiftType Type;
 
-		public GiftBagProp()
-		{
-		}
-
 		public override void Init()
 		{
 			// Outside common fights the pickup hides and showType is never set.
-			bool flag = GlobalVarMgr.CurFightType != FightType.common;
-			if (flag)
+			if (GlobalVarMgr.CurFightType != FightType.common)
 			{
 				this.Hide();
 			}
-			else
+			else if (GlobalVarMgr.CurFightType == FightType.common)
 			{
-				bool flag2 = GlobalVarMgr.CurFightType == FightType.common;
-				if (flag2)
+				this.showType = Singleton<PayControl>.Instance.ShowGiftPack_Type5();
+				// A null showType means no gift pack offer applies, so the pickup is hidden.
+				if (this.showType == null)
 				{
-					this.showType = Singleton<PayControl>.Instance.ShowGiftPack_Type5();
-					// A null showType means no gift pack offer applies, so the pickup is hidden.
-					bool flag3 = this.showType == null;
-					if (flag3)
-					{
-						this.Hide();
-					}
+					this.Hide();
 				}
 			}
 		}
@@ -38,12 +27,10 @@ namespace SolbeTro
 		public override void GetItem()
 		{
 			base.GetItem();
-			bool flag = this.Type == GiftBagProp.GiftType.Leishen;
-			if (flag)
+			if (this.Type == GiftBagProp.GiftType.Leishen)
 			{
 				// Any showType other than "free" is passed on as the paid variant.
-				bool flag2 = this.showType == "free";
-				if (flag2)
+				if (this.showType == "free")
 				{
 					Singleton<PayControl>.Instance.ShowLeiShenZhiBiHuGiftPackFree();
 				}
