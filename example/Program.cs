@@ -11,8 +11,7 @@ namespace SolbeTro
 	{
 		public static void Main(string[] args)
 		{
-			bool flag = args.Length == 0;
-			if (flag)
+			if (args.Length == 0)
 			{
 				Console.WriteLine("usage: FIGHT [SHOWTYPE [GIFT]]   FIGHT: common, overLess, findGem or none");
 				return;
@@ -21,14 +20,13 @@ namespace SolbeTro
 			Enum.TryParse<FightType>(args[0], out fightType);
 			GlobalVarMgr.CurFightType = fightType;
 			PayControl payControl = Singleton<PayControl>.Instance;
-			payControl.GiftPack_Type5 = ((args.Length > 1) ? args[1] : null);
+			payControl.GiftPack_Type5 = args.Length > 1 ? args[1] : null;
 			GameObject road = new GameObject();
 			GiftBagProp giftBag = road.AddComponent<GiftBagProp>();
-			giftBag.Type = ((args.Length > 2) ? Enum.Parse<GiftBagProp.GiftType>(args[2]) : GiftBagProp.GiftType.Leishen);
+			giftBag.Type = args.Length > 2 ? Enum.Parse<GiftBagProp.GiftType>(args[2]) : GiftBagProp.GiftType.Leishen;
 			giftBag.Init();
 			Console.WriteLine("gift bag shows: " + road.activeSelf);
-			bool activeSelf = road.activeSelf;
-			if (activeSelf)
+			if (road.activeSelf)
 			{
 				giftBag.GetItem();
 				Console.WriteLine("gift bag on the road: " + road.activeSelf);

@@ -16,8 +16,7 @@ namespace SolbeTro
 
 		public string ShowGiftPack_Type5()
 		{
-			bool flag = this.HasLeiShenZhiBiHu;
-			if (flag)
+			if (this.HasLeiShenZhiBiHu)
 			{
 				return null;
 			}
@@ -31,8 +30,7 @@ namespace SolbeTro
 
 		public void ShowLeiShenZhiBiHuGiftPackNotFree(string showType)
 		{
-			bool flag = Billing.Buy("雷神之庇护", showType);
-			if (flag)
+			if (Billing.Buy("雷神之庇护", showType))
 			{
 				this.HasLeiShenZhiBiHu = true;
 			}

@@ -9,8 +9,7 @@ namespace SolbeTro
 		{
 			get
 			{
-				bool flag = Singleton<T>.instance == null;
-				if (flag)
+				if (Singleton<T>.instance == null)
 				{
 					Singleton<T>.instance = new T();
 				}
